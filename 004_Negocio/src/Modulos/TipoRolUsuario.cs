@@ -1,0 +1,8 @@
+namespace Negocio.Modulos {
+    public enum TipoRolUsuario {
+
+        Administrador = 1,
+        Empleado = 2,
+        Responsable = 3
+    }
+}
