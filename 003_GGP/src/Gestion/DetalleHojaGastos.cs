@@ -331,7 +331,7 @@ namespace GGP.Gestion
             }
             else
             {
-                MessageBox.Show("Debe seleccionar un detalle para poder eliminarlo.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Debe seleccionar un detalle para poder verlo.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

@@ -3,6 +3,8 @@ namespace Negocio.Modulos {
 
         Administrador = 1,
         Empleado = 2,
-        Responsable = 3
+        Responsable = 3,
+        Invitado = 4,
+        Tecnico = 5
     }
 }
