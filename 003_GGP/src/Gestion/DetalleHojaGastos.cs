@@ -309,9 +309,9 @@ namespace GGP.Gestion
             // case.
             if (grdDetalles.SelectedRows.Count == 1)
             {
-                // The grid is bound, so removing the row also removes the line from the underlying
-                // collection through the binding source. The save loop then no longer sees it.
-                grdDetalles.Rows.Remove(grdDetalles.SelectedRows[0]);
+                // The line is removed through the binding source, so it leaves the underlying
+                // collection and the grid follows. The save loop then no longer sees it.
+                this.detalleHojaGastosBindingSource.Remove(grdDetalles.SelectedRows[0].DataBoundItem);
             }
             else
             {
