@@ -184,6 +184,16 @@ namespace GGP.Gestion
             // Fechas sin hora: el festivo se busca por la fecha exacta guardada.
             DateTime fechaInicio = this.dtpFechaInicio.Value.Date;
             DateTime fechaFin = this.dtpFechaFin.Value.Date;
+            if (this.cmbTipoGasto.SelectedValue == null)
+            {
+                MessageBox.Show("Debe seleccionar un tipo de gasto.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            if (fechaFin < fechaInicio)
+            {
+                MessageBox.Show("La fecha de fin debe ser igual o superior a la fecha de inicio.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             double importeCalculado = GestionDetallesHojaGastos.CalcularImporte(sesion.IdDepartamento, importe, fechaInicio, fechaFin);
 
             this.DetalleHoja = new Negocio.Modulos.DetalleHojaGastos(
