@@ -47,6 +47,18 @@ namespace GGP.Tests
         }
 
         [Fact]
+        public void CrearFestivo_FechaRepetidaEnDatos_NoBloqueaLosSiguientes()
+        {
+            DateTime fecha = new DateTime(2030, 1, 6), siguiente = new DateTime(2030, 1, 7);
+            Datos.AccesoDatos.Festivos.Instanciar().CrearFestivo(fecha, "Reyes");
+
+            Assert.ThrowsAny<Exception>(() => Datos.AccesoDatos.Festivos.Instanciar().CrearFestivo(fecha, "Reyes"));
+            GestionFestivos.CrearFestivo(new Festivo(siguiente, "Otro"));
+
+            Assert.Equal("Otro", GestionFestivos.ObtenerFestivo(siguiente).Descripcion);
+        }
+
+        [Fact]
         public void ObtenerFestivo_DiaNoFestivo_DaNull()
         {
             Assert.Null(GestionFestivos.ObtenerFestivo(new DateTime(2030, 1, 5)));
@@ -153,6 +165,20 @@ namespace GGP.Tests
             Assert.Throws<Exception>(() => GestionDetallesHojaGastos.CrearDetalleHojaGastos(new DetalleHojaGastos(null, idHoja, CrearTipoGasto(),
                 "Taxi", "", inicio, inicio.AddDays(-1), 10, 10, null)));
             Assert.Empty(GestionDetallesHojaGastos.ObtenerDetallesHojaGastos(idHoja));
+        }
+
+        [Fact]
+        public void CrearDetalleHojaGastos_HojaInexistente_LanzaSinBloquearLosSiguientes()
+        {
+            int idHoja = CrearHoja();
+            int idTipo = CrearTipoGasto();
+            DateTime inicio = new DateTime(2030, 3, 20);
+
+            Assert.ThrowsAny<Exception>(() => GestionDetallesHojaGastos.CrearDetalleHojaGastos(new DetalleHojaGastos(null, int.MaxValue, idTipo,
+                "Taxi", "", inicio, inicio, 10, 10, null)));
+            GestionDetallesHojaGastos.CrearDetalleHojaGastos(new DetalleHojaGastos(null, idHoja, idTipo, "Taxi", "", inicio, inicio, 10, 10, null));
+
+            Assert.Single(GestionDetallesHojaGastos.ObtenerDetallesHojaGastos(idHoja));
         }
 
         [Fact]

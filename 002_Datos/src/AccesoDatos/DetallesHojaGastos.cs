@@ -76,9 +76,18 @@ namespace Datos.AccesoDatos
             };
 
             _container.DetalleHojaGastos.Add(hojaGastos);
-            // A failing foreign key surfaces here as an exception, and the entity stays Added in
-            // the shared context, so later SaveChanges calls retry it.
-            _container.SaveChanges();
+            // A failing foreign key surfaces here as an exception. The rejected entity is then
+            // taken out of the shared context (Remove detaches an Added entity), so later
+            // SaveChanges calls do not retry it.
+            try
+            {
+                _container.SaveChanges();
+            }
+            catch
+            {
+                _container.DetalleHojaGastos.Remove(hojaGastos);
+                throw;
+            }
         }
 
         /// <summary>

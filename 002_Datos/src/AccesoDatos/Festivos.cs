@@ -53,11 +53,20 @@ namespace Datos.AccesoDatos
         /// <param name="descripcion">Descripcion del Festivo</param>
         public void CrearFestivo(DateTime fecha, string descripcion)
         {
-            // The date is the holiday key; inserting a date already stored fails on save.
+            // The date is the holiday key; inserting a date already stored fails on save, and the
+            // rejected holiday is taken out of the shared context so later saves do not retry it.
             Festivo festivo = new Festivo { fecha = fecha, descripcion = descripcion };
  
             _container.Festivo.Add(festivo);
-            _container.SaveChanges();
+            try
+            {
+                _container.SaveChanges();
+            }
+            catch
+            {
+                _container.Festivo.Remove(festivo);
+                throw;
+            }
         }
 
         /// <summary>
