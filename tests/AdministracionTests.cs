@@ -81,6 +81,7 @@ namespace GGP.Tests
             Assert.False(GestionUsuarios.ComprobarLogin(activo.NombreLogin, "otra"));
             Assert.False(GestionUsuarios.ComprobarLogin(inactivo.NombreLogin, "secreta"));
             Assert.False(GestionUsuarios.ComprobarLogin(Unico("nadie"), "secreta"));
+            Assert.Null(GestionUsuarios.ObtenerUsuario(Unico("nadie")));
         }
 
         [Fact]

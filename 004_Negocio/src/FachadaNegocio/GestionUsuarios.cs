@@ -66,7 +66,10 @@ namespace Negocio.FachadaNegocio {
 
             var result = MiAccesoDatos.ObtenerUsuario(nombreLogin);
 
-            return new Modulos.Usuario(result.idUsuario, result.nombre, result.apellidos, result.nombreLogin, result.contrasena, result.activo, result.idDepartamento, TraducirRol(result.rol));
+            if (result == null)
+                return null;
+            else
+                return new Modulos.Usuario(result.idUsuario, result.nombre, result.apellidos, result.nombreLogin, result.contrasena, result.activo, result.idDepartamento, TraducirRol(result.rol));
         }
 
         private static TipoRolUsuario TraducirRol(int rol) {
