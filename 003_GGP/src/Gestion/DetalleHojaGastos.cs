@@ -25,7 +25,8 @@ namespace GGP.Gestion
         private Estados _estado;
         /// <summary>
         /// Null means a new claim. The load passes it on as 0 and relies on no claim being found
-        /// for that value.
+        /// for that value. A save that stores the new claim sets it, so saving again after a
+        /// failed line completes that claim instead of creating another.
         /// </summary>
         private int? _idHojaGastos;
 
@@ -40,13 +41,15 @@ namespace GGP.Gestion
             SesionUsuario sesion = SesionUsuario.Instanciar();
             // A manager opening the window without an id also gets Creacion, so managers can
             // create claims of their own. For both roles, the id alone selects creation versus
-            // viewing.
+            // viewing. Any other role is refused, and the form closes on Load: Close before the
+            // window exists would dispose it under the caller's ShowDialog.
             switch (sesion.Rol)
             {
                 case TipoRolUsuario.Administrador:
+                default:
                     MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    this.Close();
-                    break;
+                    this.Load += (sender, e) => this.Close();
+                    return;
                 case TipoRolUsuario.Empleado:
                     if (idHojaGastos != null)
                     {
@@ -357,14 +360,16 @@ namespace GGP.Gestion
                     "",
                     null                        //No se ha gestionado todavía.
                     );
-                GestionHojasGastos.CrearHojaGastos(hojaGastos);
+                if (this._idHojaGastos == null)
+                    GestionHojasGastos.CrearHojaGastos(hojaGastos);
 
                 // The new claim's id is taken by reading back this user's latest claim. So this
                 // must run after CrearHojaGastos and before any line is created, and it assumes no
                 // other claim for the same user is created in between.
                 hojaGastos = GestionHojasGastos.ObtenerUltimaHojaGastos(usuario.IdUsuario);
+                this._idHojaGastos = hojaGastos.IdHojaGastos;
 
-                foreach (Negocio.Modulos.DetalleHojaGastos detalle in (Collection<Negocio.Modulos.DetalleHojaGastos>)this.detalleHojaGastosBindingSource.DataSource)
+                foreach (Negocio.Modulos.DetalleHojaGastos detalle in ((Collection<Negocio.Modulos.DetalleHojaGastos>)this.detalleHojaGastosBindingSource.DataSource).ToList())
                 {
                     // Each line is copied with a null id and the new claim's id, because lines
                     // built in the dialog belong to no claim yet.
@@ -381,6 +386,9 @@ namespace GGP.Gestion
                         detalle.ImagenAdjunta
                         );
                     GestionDetallesHojaGastos.CrearDetalleHojaGastos(detalleHoja);
+                    // A stored line leaves the list, so after a failure only the lines still shown
+                    // are saved again.
+                    this.detalleHojaGastosBindingSource.Remove(detalle);
                 }
 
                 // The window closes after saving, so the same lines can never be saved as a second

@@ -43,9 +43,10 @@ namespace GGP.Gestion
                 case TipoRolUsuario.Empleado:
                 case TipoRolUsuario.Invitado:
                 case TipoRolUsuario.Tecnico:
+                default:
                     MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    this.Close();
-                    break;
+                    this.Load += (sender, e) => this.Close();
+                    return;
             }
 
             this._idHojaGastos = idHojaGastos;

@@ -51,8 +51,8 @@ namespace GGP.Administracion.Departamentos
         public frmDetalleDepartamento(int? idDepartamento)
         {
             // The role decides the state. Administrators get NuevoDepartamento when no id is given
-            // and DetalleDepartamento otherwise. For any role the switch leaves unassigned,
-            // _estado keeps the enum's default, NuevoDepartamento.
+            // and DetalleDepartamento otherwise. Any other role is refused: nothing is loaded and
+            // the form closes on Load, since Close before the window exists would dispose it.
             InitializeComponent();
             SesionUsuario sesion = SesionUsuario.Instanciar();
             _idDepartamento = idDepartamento;
@@ -72,17 +72,14 @@ namespace GGP.Administracion.Departamentos
                     break;
                 case Negocio.Modulos.TipoRolUsuario.Empleado:
                     MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    this.Close();
-                    break;
+                    this.Load += (sender, e) => this.Close();
+                    return;
                 case Negocio.Modulos.TipoRolUsuario.Invitado:
-                    MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    this.Close();
-                    break;
                 default:
-                    break;
+                    MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.Load += (sender, e) => this.Close();
+                    return;
             }
-            // This runs for every role, including those that were just refused. It dispatches on
-            // whatever state the switch left.
             RealizarAccion(Acciones.CargarFormulario);
         }
         #endregion
@@ -203,9 +200,9 @@ namespace GGP.Administracion.Departamentos
         /// </summary>
         private void RealizarGuardarDepartamento()
         {
-            // The check compares the untrimmed text; the name passed to the facade is trimmed. The
+            // The check compares the trimmed text, as the name passed to the facade is trimmed. The
             // designer caps the box at 50 characters.
-            if (txtNombre.Text == "")
+            if (txtNombre.Text.Trim() == "")
             {
                 MessageBox.Show("Debe informar un nombre para el departamento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -226,9 +223,9 @@ namespace GGP.Administracion.Departamentos
                 }
                 else
                 {
-                    // This gets the edited department's id together with the name exactly as
-                    // typed, before trimming.
-                    if (GestionDepartamentos.DepartamentoRepetido(_idDepartamento.Value, txtNombre.Text))
+                    // This gets the edited department's id together with the trimmed name, the one
+                    // that is saved.
+                    if (GestionDepartamentos.DepartamentoRepetido(_idDepartamento.Value, txtNombre.Text.Trim()))
                     {
                         MessageBox.Show("Ya existe un departmento con el nombre '" + txtNombre.Text.Trim()+"'.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }

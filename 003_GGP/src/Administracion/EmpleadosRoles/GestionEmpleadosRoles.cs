@@ -51,9 +51,9 @@ namespace GGP.Administracion.EmpleadosRoles
         /// </summary>
         public GestionEmpleadosRoles()
         {
-            // Only Administrador is accepted. Empleado and Invitado get a message and Close. Any
-            // other role value falls to default and keeps the window usable, since the state
-            // already equals NavegacionAdministrador.
+            // Only Administrador is accepted. Any other role gets a message and the constructor
+            // stops there. Close waits for Load: before the window exists it would dispose the
+            // form, and the caller's ShowDialog would then fail.
             InitializeComponent();
             SesionUsuario sesion = SesionUsuario.Instanciar();
 
@@ -64,14 +64,13 @@ namespace GGP.Administracion.EmpleadosRoles
                     break;
                 case Negocio.Modulos.TipoRolUsuario.Empleado:
                     MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    this.Close();
-                    break;
+                    this.Load += (sender, e) => this.Close();
+                    return;
                 case Negocio.Modulos.TipoRolUsuario.Invitado:
-                    MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    this.Close();
-                    break;
                 default:
-                    break;
+                    MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.Load += (sender, e) => this.Close();
+                    return;
             }
             
             // In the only state, CargarFormulario does nothing itself. The call still reaches

@@ -41,8 +41,9 @@ namespace GGP.Administracion.EmpleadosRoles
             InitializeComponent();
             
             FachadaNegocio.SesionUsuario sesion = FachadaNegocio.SesionUsuario.Instanciar();
-            // Only Administrador sets a navigation state. Responsable and Tecnico are shown the
-            // permission message, and any other role matches no case.
+            // Only Administrador sets a navigation state. Any other role is shown the permission
+            // message and nothing is loaded; the form closes on Load, as closing it before its
+            // window exists would dispose it under the caller's ShowDialog.
             switch (sesion.Rol)
             {
                 case Modulos.TipoRolUsuario.Administrador:
@@ -50,12 +51,13 @@ namespace GGP.Administracion.EmpleadosRoles
                     break;
                 case Modulos.TipoRolUsuario.Responsable:
                     MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    this.Close();
-                    break;
+                    this.Load += (sender, e) => this.Close();
+                    return;
                 case Modulos.TipoRolUsuario.Tecnico:
+                default:
                     MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    this.Close();
-                    break;
+                    this.Load += (sender, e) => this.Close();
+                    return;
             }
             
             this.RealizarAccion(Acciones.CargarFormulario);

@@ -70,11 +70,10 @@ namespace GGP.Administracion.TiposGastos
                 case TipoRolUsuario.Responsable:
                 case TipoRolUsuario.Invitado:
                 case TipoRolUsuario.Tecnico:
-                    MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    this.Close();
-                    break;
                 default:
-                    break;
+                    MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.Load += (sender, e) => this.Close();
+                    return;
             }
             RealizarAccion(Acciones.CargarFormulario);
         }
@@ -180,7 +179,7 @@ namespace GGP.Administracion.TiposGastos
         /// </summary>
         private void RealizarGuardarTipoGasto()
         {
-            if (txtNombre.Text == "")
+            if (txtNombre.Text.Trim() == "")
             {
                 MessageBox.Show("Debe informar un nombre para el tipo de gasto.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

@@ -22,8 +22,8 @@ namespace GGP.Administracion.TiposGastos
 			InitializeComponent();
 			
 			FachadaNegocio.SesionUsuario sesion = FachadaNegocio.SesionUsuario.Instanciar();
-            // Same role gate as the user list: only Administrador sets a state, and the other two
-            // listed roles get the permission message.
+            // Same role gate as the user list: only Administrador sets a state, and any other
+            // role gets the permission message and a form that closes on Load.
             switch (sesion.Rol)
             {
                 case Modulos.TipoRolUsuario.Administrador:
@@ -31,12 +31,13 @@ namespace GGP.Administracion.TiposGastos
                     break;
                 case Modulos.TipoRolUsuario.Responsable:
                     MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    this.Close();
-                    break;
+                    this.Load += (sender, e) => this.Close();
+                    return;
                 case Modulos.TipoRolUsuario.Tecnico:
+                default:
                     MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    this.Close();
-                    break;
+                    this.Load += (sender, e) => this.Close();
+                    return;
             }
 
             this.RealizarAccion(Acciones.CargarFormulario);
@@ -107,16 +108,16 @@ namespace GGP.Administracion.TiposGastos
         {
             // Modal. Listing and editing existing types happen inside that dialog, and this window
             // keeps no data to refresh afterwards.
-            ListaTiposGastos frm = new ListaTiposGastos();
-            frm.ShowDialog();
+            using (ListaTiposGastos frm = new ListaTiposGastos())
+                frm.ShowDialog();
         }
 
         private void RealizarNuevoTipoGasto()
         {
             // The 'Nuevo tipo de gasto' option opens the detail with null instead of an existing
             // item.
-            DetalleTipoGasto frm = new DetalleTipoGasto(null);
-            frm.ShowDialog();
+            using (DetalleTipoGasto frm = new DetalleTipoGasto(null))
+                frm.ShowDialog();
         }
 
         private void RealizarAtras()

@@ -32,9 +32,10 @@ namespace GGP.Administracion.TiposGastos
                 case Modulos.TipoRolUsuario.Responsable:
                 case Modulos.TipoRolUsuario.Invitado:
                 case Modulos.TipoRolUsuario.Tecnico:
+                default:
                     MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    this.Close();
-                    break;
+                    this.Load += (sender, e) => this.Close();
+                    return;
             }
 
             this.RealizarAccion(Acciones.CargarFormulario);

@@ -70,11 +70,10 @@ namespace GGP.Administracion.UsuariosRoles
                 case TipoRolUsuario.Responsable:
                 case TipoRolUsuario.Invitado:
                 case TipoRolUsuario.Tecnico:
-                    MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    this.Close();
-                    break;
                 default:
-                    break;
+                    MessageBox.Show("No tiene permisos para acceder a este mantenimiento.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.Load += (sender, e) => this.Close();
+                    return;
             }
             RealizarAccion(Acciones.CargarFormulario);
         }
@@ -171,7 +170,7 @@ namespace GGP.Administracion.UsuariosRoles
         /// </summary>
         private void RealizarGuardarUsuario()
         {
-            if (txtNombre.Text == "" || txtNombreLogin.Text == "")
+            if (txtNombre.Text.Trim() == "" || txtNombreLogin.Text.Trim() == "")
             {
                 MessageBox.Show("Debe informar un nombre y un login para el usuario.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
