@@ -131,15 +131,15 @@ namespace GGP.Tests
         {
             int id = CrearTipoGasto();
 
-            Assert.True(GesitonTiposGasto.ObtenerTipoGasto(id).Activo);
+            Assert.True(GestionTiposGasto.ObtenerTipoGasto(id).Activo);
         }
 
         [Fact]
         public void CrearTipoGasto_NombreRepetido_Lanza()
         {
-            string nombre = GesitonTiposGasto.ObtenerTipoGasto(CrearTipoGasto()).Nombre;
+            string nombre = GestionTiposGasto.ObtenerTipoGasto(CrearTipoGasto()).Nombre;
 
-            Exception ex = Assert.Throws<Exception>(() => GesitonTiposGasto.CrearTipoGasto(new TipoGasto(null, nombre, true)));
+            Exception ex = Assert.Throws<Exception>(() => GestionTiposGasto.CrearTipoGasto(new TipoGasto(null, nombre, true)));
             Assert.Contains("ya existe", ex.Message);
         }
 
@@ -149,7 +149,7 @@ namespace GGP.Tests
             int activo = CrearTipoGasto();
             int inactivo = CrearTipoGasto(false);
 
-            var ids = GesitonTiposGasto.ObtenerTiposGastosActivos().Select(t => t.IdTipoGasto.Value).ToList();
+            var ids = GestionTiposGasto.ObtenerTiposGastosActivos().Select(t => t.IdTipoGasto.Value).ToList();
             Assert.Contains(activo, ids);
             Assert.DoesNotContain(inactivo, ids);
         }
@@ -158,11 +158,11 @@ namespace GGP.Tests
         public void TipoGastoRepetido_SoloConOtroId()
         {
             int id = CrearTipoGasto();
-            string nombre = GesitonTiposGasto.ObtenerTipoGasto(id).Nombre;
+            string nombre = GestionTiposGasto.ObtenerTipoGasto(id).Nombre;
 
-            Assert.False(GesitonTiposGasto.TipoGastoRepetido(id, nombre));
-            Assert.True(GesitonTiposGasto.TipoGastoRepetido(id + 1000, nombre));
-            Assert.False(GesitonTiposGasto.TipoGastoRepetido(id, Unico("Tipo")));
+            Assert.False(GestionTiposGasto.TipoGastoRepetido(id, nombre));
+            Assert.True(GestionTiposGasto.TipoGastoRepetido(id + 1000, nombre));
+            Assert.False(GestionTiposGasto.TipoGastoRepetido(id, Unico("Tipo")));
         }
 
         [Fact]
@@ -171,9 +171,9 @@ namespace GGP.Tests
             int id = CrearTipoGasto();
             string nombre = Unico("Tipo");
 
-            GesitonTiposGasto.ModificarTipoGasto(new TipoGasto(id, nombre, false));
+            GestionTiposGasto.ModificarTipoGasto(new TipoGasto(id, nombre, false));
 
-            TipoGasto modificado = GesitonTiposGasto.ObtenerTipoGasto(id);
+            TipoGasto modificado = GestionTiposGasto.ObtenerTipoGasto(id);
             Assert.Equal(nombre, modificado.Nombre);
             Assert.False(modificado.Activo);
         }

@@ -52,8 +52,8 @@ namespace GGP.Tests
         protected static int CrearTipoGasto(bool activo = true)
         {
             string nombre = Unico("Tipo");
-            GesitonTiposGasto.CrearTipoGasto(new TipoGasto(null, nombre, activo));
-            return GesitonTiposGasto.ObtenerTiposGastos().Single(t => t.Nombre == nombre).IdTipoGasto.Value;
+            GestionTiposGasto.CrearTipoGasto(new TipoGasto(null, nombre, activo));
+            return GestionTiposGasto.ObtenerTiposGastos().Single(t => t.Nombre == nombre).IdTipoGasto.Value;
         }
     }
 }

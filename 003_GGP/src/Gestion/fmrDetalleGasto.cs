@@ -145,12 +145,12 @@ namespace GGP.Gestion
         {
             if (this.DetalleHoja == null)
             {
-                this.cmbTipoGasto.DataSource = GesitonTiposGasto.ObtenerTiposGastosActivos();
+                this.cmbTipoGasto.DataSource = GestionTiposGasto.ObtenerTiposGastosActivos();
             }
             else
             {
                 // Todos los tipos, porque el del detalle puede haber dejado de estar activo.
-                this.cmbTipoGasto.DataSource = GesitonTiposGasto.ObtenerTiposGastos();
+                this.cmbTipoGasto.DataSource = GestionTiposGasto.ObtenerTiposGastos();
                 this.cmbTipoGasto.SelectedValue = this.DetalleHoja.IdTipoGasto;
                 this.txtDescripcion.Text = this.DetalleHoja.Descripcion;
                 this.txtObservaciones.Text = this.DetalleHoja.Observaciones;

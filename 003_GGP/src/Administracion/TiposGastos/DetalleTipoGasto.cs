@@ -168,7 +168,7 @@ namespace GGP.Administracion.TiposGastos
         {
             if (_idTipoGasto != null)
             {
-                TipoGasto tipoGasto = GesitonTiposGasto.ObtenerTipoGasto(_idTipoGasto.Value);
+                TipoGasto tipoGasto = GestionTiposGasto.ObtenerTipoGasto(_idTipoGasto.Value);
                 txtNombre.Text = tipoGasto.Nombre;
                 chkActivo.Checked = tipoGasto.Activo;
             }
@@ -189,20 +189,20 @@ namespace GGP.Administracion.TiposGastos
                 if (_idTipoGasto == null)
                 {
                     tipoGasto = new TipoGasto(null, txtNombre.Text.Trim(), chkActivo.Checked);
-                    GesitonTiposGasto.CrearTipoGasto(tipoGasto);
+                    GestionTiposGasto.CrearTipoGasto(tipoGasto);
                     MessageBox.Show("Se ha creado correctamente el tipo de gasto '" + tipoGasto.Nombre + "'.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.Close();
                 }
                 else
                 {
-                    if (GesitonTiposGasto.TipoGastoRepetido(_idTipoGasto.Value, txtNombre.Text.Trim()))
+                    if (GestionTiposGasto.TipoGastoRepetido(_idTipoGasto.Value, txtNombre.Text.Trim()))
                     {
                         MessageBox.Show("Ya existe un tipo de gasto con el nombre '" + txtNombre.Text.Trim() + "'.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     else
                     {
                         tipoGasto = new TipoGasto(_idTipoGasto.Value, txtNombre.Text.Trim(), chkActivo.Checked);
-                        GesitonTiposGasto.ModificarTipoGasto(tipoGasto);
+                        GestionTiposGasto.ModificarTipoGasto(tipoGasto);
                         MessageBox.Show("Se ha modificado el tipo de gasto '" + tipoGasto.Nombre + "'.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         this.Close();
                     }

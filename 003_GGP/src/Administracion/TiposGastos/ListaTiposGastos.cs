@@ -90,7 +90,7 @@ namespace GGP.Administracion.TiposGastos
         private void RealizarCargarFormulario()
         {
             ICollection<Modulos.TipoGasto> tiposGasto =
-                FachadaNegocio.GesitonTiposGasto.ObtenerTiposGastos();
+                FachadaNegocio.GestionTiposGasto.ObtenerTiposGastos();
             this.tipoGastoBindingSource.DataSource = tiposGasto;
         }
 

@@ -5,7 +5,7 @@ using Negocio.Modulos;
 using Datos.AccesoDatos;
 
 namespace Negocio.FachadaNegocio {
-    public class GesitonTiposGasto {
+    public class GestionTiposGasto {
 
         private static TiposGasto MiAccesoDatos {
             get {
