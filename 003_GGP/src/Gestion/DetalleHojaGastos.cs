@@ -289,7 +289,7 @@ namespace GGP.Gestion
         {
             // Null opens the dialog for a new line. A null DetalleHoja afterwards is taken as
             // cancelled, and nothing is added.
-            fmrDetalleGasto detalleGasto = new fmrDetalleGasto(null);
+            frmDetalleGasto detalleGasto = new frmDetalleGasto(null);
             detalleGasto.ShowDialog();
             if (detalleGasto.DetalleHoja != null)
             {
@@ -329,7 +329,7 @@ namespace GGP.Gestion
         {
             if (grdDetalles.SelectedRows.Count == 1)
             {
-                fmrDetalleGasto detalleGasto = new fmrDetalleGasto((Negocio.Modulos.DetalleHojaGastos)this.grdDetalles.SelectedRows[0].DataBoundItem);
+                frmDetalleGasto detalleGasto = new frmDetalleGasto((Negocio.Modulos.DetalleHojaGastos)this.grdDetalles.SelectedRows[0].DataBoundItem);
                 detalleGasto.ShowDialog();
             }
             else

@@ -1,6 +1,6 @@
 namespace GGP.Gestion
 {
-    partial class fmrDetalleGasto
+    partial class frmDetalleGasto
     {
         /// <summary>
         /// Variable del diseñador requerida.
@@ -183,7 +183,7 @@ namespace GGP.Gestion
             this.btnAyuda.UseVisualStyleBackColor = true;
             this.btnAyuda.Click += new System.EventHandler(this.btnAyuda_Click);
             // 
-            // fmrDetalleGasto
+            // frmDetalleGasto
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -205,7 +205,7 @@ namespace GGP.Gestion
             this.Controls.Add(this.lblDescripcion);
             this.Controls.Add(this.cmbTipoGasto);
             this.Controls.Add(this.lblTipoGasto);
-            this.Name = "fmrDetalleGasto";
+            this.Name = "frmDetalleGasto";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Detalle de gasto";
             ((System.ComponentModel.ISupportInitialize)(this.nudImporte)).EndInit();

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace GGP.Gestion
 {
-    public partial class fmrDetalleGasto : Form
+    public partial class frmDetalleGasto : Form
     {
         /// <summary>
         /// Posibles acciones en la ventana.
@@ -35,7 +35,7 @@ namespace GGP.Gestion
         /// Constructor de la clase.
         /// </summary>
         /// <param name="detalle">Detalle a mostrar, o null para crear uno nuevo.</param>
-        public fmrDetalleGasto(Negocio.Modulos.DetalleHojaGastos detalle)
+        public frmDetalleGasto(Negocio.Modulos.DetalleHojaGastos detalle)
         {
             InitializeComponent();
 
