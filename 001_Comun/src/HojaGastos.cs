@@ -56,13 +56,9 @@ namespace Comun
             return responsable;
         }
 
-        /// <summary>
-        /// Sets the reviewer. This setter's name does not match getResponsable, so search for both
-        /// spellings when renaming.
-        /// </summary>
-        public void setResposable(Usuario resposable)
+        public void setResponsable(Usuario responsable)
         {
-            this.responsable = resposable;
+            this.responsable = responsable;
         }
 
         public DateTime getFechaCreacion()

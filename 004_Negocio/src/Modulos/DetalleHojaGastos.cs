@@ -15,12 +15,12 @@ namespace Negocio.Modulos {
         public byte[] ImagenAdjunta { get; set; }
 
         public DetalleHojaGastos(int? idDetalleHojaGastos, int idHojaGastos, int idTipoGasto, 
-            string descipcion, string observaciones, DateTime fechaInicio, DateTime fechaFin, double importe, double importeCalculado,byte[] imagenAdjunta) {
+            string descripcion, string observaciones, DateTime fechaInicio, DateTime fechaFin, double importe, double importeCalculado,byte[] imagenAdjunta) {
 
             this.IdDetalleHojaGastos = idDetalleHojaGastos;
             this.IdHojaGastos = idHojaGastos;
             this.IdTipoGasto = idTipoGasto;
-            this.Descripcion = descipcion;
+            this.Descripcion = descripcion;
             this.Observaciones = observaciones;
             this.FechaInicio = fechaInicio;
             this.FechaFin = fechaFin;
