@@ -63,7 +63,7 @@ namespace Datos.AccesoDatos
         {
             // No check that fechaFin is not before fechaInicio, or that the sheet and type ids
             // exist; the database decides on save.
-            DetalleHojaGastos hojaGastos = new DetalleHojaGastos {
+            DetalleHojaGastos detalleHojaGastos = new DetalleHojaGastos {
                 idHojaGastos = idHojaGastos,
                 idTipoGasto = idTipoGasto,
                 descripcion = descripcion,
@@ -75,7 +75,7 @@ namespace Datos.AccesoDatos
                 imagenAdjunta = imagenAdjunta
             };
 
-            _container.DetalleHojaGastos.Add(hojaGastos);
+            _container.DetalleHojaGastos.Add(detalleHojaGastos);
             // A failing foreign key surfaces here as an exception. The rejected entity is then
             // taken out of the shared context (Remove detaches an Added entity), so later
             // SaveChanges calls do not retry it.
@@ -85,7 +85,7 @@ namespace Datos.AccesoDatos
             }
             catch
             {
-                _container.DetalleHojaGastos.Remove(hojaGastos);
+                _container.DetalleHojaGastos.Remove(detalleHojaGastos);
                 throw;
             }
         }

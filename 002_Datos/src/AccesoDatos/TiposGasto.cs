@@ -75,9 +75,9 @@ namespace Datos.AccesoDatos
         {
             // CrearTipoGasto does not call ExisteTiposGasto itself; callers check for duplicates
             // first.
-            TipoGasto tiposGasto = new TipoGasto { nombre = nombre, activo = activo };
+            TipoGasto tipoGasto = new TipoGasto { nombre = nombre, activo = activo };
 
-            _container.TipoGasto.Add(tiposGasto);
+            _container.TipoGasto.Add(tipoGasto);
             _container.SaveChanges();
         }
 
@@ -89,13 +89,13 @@ namespace Datos.AccesoDatos
         /// <param name="activo">Activo</param>
         public void ModificarTipoGasto(int idTipoGasto, string nombre, bool activo)
         {
-            TipoGasto tiposGasto = ObtenerTipoGasto(idTipoGasto);
+            TipoGasto tipoGasto = ObtenerTipoGasto(idTipoGasto);
 
             // An unknown id is ignored without error.
-            if (tiposGasto != null)
+            if (tipoGasto != null)
             {
-                tiposGasto.nombre = nombre;
-                tiposGasto.activo = activo;
+                tipoGasto.nombre = nombre;
+                tipoGasto.activo = activo;
                 
                 _container.SaveChanges();
             }
