@@ -47,8 +47,7 @@ namespace Comun
         /// </summary>
         public List<Usuario> obtenerUsuarios()
         {
-            List<Usuario> listaUsuario = new List<Usuario>();
-            return listaUsuario;
+            return new List<Usuario>();
         }
     }
 }

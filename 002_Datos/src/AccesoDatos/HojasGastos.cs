@@ -123,7 +123,7 @@ namespace Datos.AccesoDatos
         {
             // "Last" means highest id, not latest fechaCreacion; returns null if the user has no
             // sheets.
-            return _container.HojaGastos.Where(x => x.idUsuario == idUsuario).OrderByDescending((x => x.idHojaGastos)).FirstOrDefault();
+            return _container.HojaGastos.Where(x => x.idUsuario == idUsuario).OrderByDescending(x => x.idHojaGastos).FirstOrDefault();
         }
     }
 }

@@ -191,7 +191,7 @@ namespace GGP.Administracion.Departamentos
                 chkActivo.Checked = departamento.Activo;
                 // The designer sets no Minimum or Maximum, so the control accepts 0 to 100. A
                 // stored value such as 150 throws ArgumentOutOfRangeException on assignment.
-                nudPorcentajePlusFestivo.Value = (decimal)departamento.PorcentajePlusFestivo;
+                nudPorcentajePlusFestivo.Value = departamento.PorcentajePlusFestivo;
             }
         }
 

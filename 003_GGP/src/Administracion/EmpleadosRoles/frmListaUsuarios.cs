@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using System.Collections.Generic;
 
 using Modulos=Negocio.Modulos;
 using FachadaNegocio=Negocio.FachadaNegocio;
@@ -117,11 +116,9 @@ namespace GGP.Administracion.EmpleadosRoles
 
         private void RealizarCargarFormulario()
         {
-            ICollection<Modulos.Usuario> usuarios =
-                FachadaNegocio.GestionUsuarios.ObtenerUsuarios();
             // Replacing the DataSource rebinds the grid. AutoGenerateColumns is false, so only the
             // designer columns appear, matched to properties by DataPropertyName.
-            this.usuarioBindingSource.DataSource = usuarios;
+            this.usuarioBindingSource.DataSource = FachadaNegocio.GestionUsuarios.ObtenerUsuarios();
         }
 
         private void RealizarMostrarDetalleUsuario()

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using System.Collections.Generic;
 
 using Modulos=Negocio.Modulos;
 using FachadaNegocio=Negocio.FachadaNegocio;
@@ -89,9 +88,7 @@ namespace GGP.Administracion.TiposGastos
 
         private void RealizarCargarFormulario()
         {
-            ICollection<Modulos.TipoGasto> tiposGasto =
-                FachadaNegocio.GestionTiposGasto.ObtenerTiposGastos();
-            this.tipoGastoBindingSource.DataSource = tiposGasto;
+            this.tipoGastoBindingSource.DataSource = FachadaNegocio.GestionTiposGasto.ObtenerTiposGastos();
         }
 
         private void RealizarMostrarDetalleTipoGasto()
